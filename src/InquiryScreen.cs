@@ -10,13 +10,7 @@ using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using System.Xml;
-using Plf.Ramco.BO;
-using Plf.Ramco.Context;
-using Plf.Ramco.DErrHndl;
-using Plf.Ramco.RESTAPIBroker;
 using Plf.Ramco.WebCallout;
-using Plf.Ramco.DSI;
-using Plf.Ramco.Logger;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace IlboScreens

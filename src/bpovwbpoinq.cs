@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
 using System.Xml;
-using Plf.Norvano.WebCallout.Interface;
-using Norvano.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.State;
 using System.Web;
 namespace IlboScreens {
     public class bpovwbpoinq : IILBO, IContext, IIlboCallOut {

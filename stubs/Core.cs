@@ -1,0 +1,49 @@
+// Stand-in for the screen runtime, the host program that loads the screen classes: it can't be
+// had here, so this file holds only the members that the screen classes call.
+using System.Xml;
+using Ramco.VW.RT.Web.Controls;
+
+namespace Ramco.VW.RT.Web.Core
+{
+    public interface IContext
+    {
+        IControl GetControl(string sControlID);
+        string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+        void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+        void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+        IGlobalVariable GetVariable(string sVariable);
+        bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+        long GetDataItemInstances(string sLinkID, string sDataItemName);
+    }
+
+    public interface IILBO
+    {
+        void ResetControls();
+        void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+        void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+        string GetDisplayURL(string sTabName);
+        void SetContextValue(string sContextName, object sContextValue);
+        object GetContextValue(string sContextName);
+        bool PreProcess1();
+        bool PreProcess2();
+        bool PreProcess3();
+    }
+
+    public interface ISessionManager
+    {
+        IMessage GetMessageObject();
+    }
+
+    public interface IMessage
+    {
+        void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sSeverity);
+    }
+
+    public interface IScreenObjectLauncher
+    {
+    }
+
+    public interface IDataBroker
+    {
+    }
+}
