@@ -54,8 +54,7 @@ namespace IlboScreens
             try
             {
                 // Returns an empty string for every link, item and instance.
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -99,8 +98,7 @@ namespace IlboScreens
             try
             {
                 // No global variable is supplied for any name. Callers receive null.
-                IGlobalVariable IVariable = null;
-                return IVariable;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -135,8 +133,7 @@ namespace IlboScreens
             {
                 // Reports one instance for every link and data item. Callers that loop over the
                 // instances therefore visit exactly one.
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (System.Exception Ex)
             {
@@ -232,8 +229,7 @@ namespace IlboScreens
             try
             {
                 // An empty display URL is returned for every tab.
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -267,8 +263,7 @@ namespace IlboScreens
                 // The base GetContextValue returns a boxed true for any context name. The
                 // GetContextValue_Start, _End and _ErrHdlr hooks return null instead, so the two
                 // return different values for the same name.
-                object oContext = true;
-                return oContext;
+                return true;
             }
             catch (System.Exception Ex)
             {
@@ -665,8 +660,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl IControl = null;
-                return IControl;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -679,8 +673,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl IControl = null;
-                return IControl;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -693,8 +686,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl IControl = null;
-                return IControl;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -707,8 +699,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl IControl = null;
-                return IControl;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -724,8 +715,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl IControl = null;
-                return IControl;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -738,8 +728,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl IControl = null;
-                return IControl;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -757,8 +746,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -771,8 +759,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -785,8 +772,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -799,8 +785,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -816,8 +801,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -829,8 +813,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -845,8 +828,7 @@ namespace IlboScreens
             {
                 // Reports one instance for any link and data item, the same as
                 // GetDataItemInstances.
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (System.Exception Ex)
             {
@@ -859,8 +841,7 @@ namespace IlboScreens
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (System.Exception Ex)
             {
@@ -873,8 +854,7 @@ namespace IlboScreens
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (System.Exception Ex)
             {
@@ -887,8 +867,7 @@ namespace IlboScreens
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (System.Exception Ex)
             {
@@ -900,8 +879,7 @@ namespace IlboScreens
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (System.Exception Ex)
             {
@@ -913,8 +891,7 @@ namespace IlboScreens
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (System.Exception Ex)
             {
@@ -1007,8 +984,7 @@ namespace IlboScreens
         {
             try
             {
-                IGlobalVariable IVariable = null;
-                return IVariable;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1021,8 +997,7 @@ namespace IlboScreens
         {
             try
             {
-                IGlobalVariable IVariable = null;
-                return IVariable;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1628,8 +1603,7 @@ namespace IlboScreens
             try
             {
                 // Returns null for every context name. GetContextValue returns true.
-                object ocontext = null;
-                return ocontext;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1642,8 +1616,7 @@ namespace IlboScreens
         {
             try
             {
-                object ocontext = null;
-                return ocontext;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1656,8 +1629,7 @@ namespace IlboScreens
         {
             try
             {
-                object ocontext = null;
-                return ocontext;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1670,8 +1642,7 @@ namespace IlboScreens
         {
             try
             {
-                object ocontext = null;
-                return ocontext;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1684,8 +1655,7 @@ namespace IlboScreens
         {
             try
             {
-                object ocontext = null;
-                return ocontext;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1698,8 +1668,7 @@ namespace IlboScreens
         {
             try
             {
-                object ocontext = null;
-                return ocontext;
+                return null;
             }
             catch (System.Exception Ex)
             {
@@ -1902,8 +1871,7 @@ namespace IlboScreens
             try
             {
                 // Returns an empty display URL for every tab.
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -1916,8 +1884,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception Ex)
             {
@@ -1930,8 +1897,7 @@ namespace IlboScreens
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception Ex)
             {

@@ -50,8 +50,7 @@ namespace IlboScreens
             {
                 // An empty string, not null, is returned as the data item value, so callers that
                 // concatenate or compare it do not need a null check.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -157,8 +156,7 @@ namespace IlboScreens
                 // One instance is reported for every link and data item, so a caller that loops
                 // over instances runs exactly once. A value of 0 would make such a loop skip
                 // entirely.
-                long nReqLen = 1;
-                return nReqLen;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -329,8 +327,7 @@ namespace IlboScreens
 				// The value true is boxed and returned for every context name, whatever name is
 				// asked for. The GetContextValue stage hooks below return null instead, so the two
 				// paths give different answers for the same name.
-				Object oReturnValue = true; 
-                return oReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -937,8 +934,7 @@ namespace IlboScreens
             try
             {
                 // An empty string is returned so the data item value is never null.
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -958,8 +954,7 @@ namespace IlboScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -979,8 +974,7 @@ namespace IlboScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -1000,8 +994,7 @@ namespace IlboScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1023,8 +1016,7 @@ namespace IlboScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -1044,8 +1036,7 @@ namespace IlboScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1069,8 +1060,7 @@ namespace IlboScreens
             try
             {
                 // The instance count is fixed at 1 for every stage of this hook.
-                long nReqLen = 1;
-                return nReqLen;
+                return 1;
 
             }
             catch (Exception ex)
@@ -1089,8 +1079,7 @@ namespace IlboScreens
         {
             try
             {
-                long nReqLen = 1;
-                return nReqLen;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1109,8 +1098,7 @@ namespace IlboScreens
         {
             try
             {
-                long nReqLen = 1;
-                return nReqLen;
+                return 1;
 
             }
             catch (Exception ex)
@@ -1129,8 +1117,7 @@ namespace IlboScreens
         {
             try
             {
-                long nReqLen = 1;
-                return nReqLen;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1151,8 +1138,7 @@ namespace IlboScreens
         {
             try
             {
-                long nReqLen = 1;
-                return nReqLen;
+                return 1;
 
             }
             catch (Exception ex)
@@ -1171,8 +1157,7 @@ namespace IlboScreens
         {
             try
             {
-                long nReqLen = 1;
-                return nReqLen;
+                return 1;
             }
             catch (Exception ex)
             {

@@ -31,9 +31,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -51,9 +49,7 @@ namespace IlboScreens
         {
             try
             {
-                string retVar = "";
-
-                return retVar;
+                return "";
             }
             catch (Exception ex)
             {
@@ -100,9 +96,7 @@ namespace IlboScreens
         {
             try
             {
-                IGlobalVariable retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -122,9 +116,7 @@ namespace IlboScreens
 
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
 
 
             }
@@ -143,9 +135,7 @@ namespace IlboScreens
         {
             try
             {
-                long retVar = 1;
-
-                return retVar;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -162,9 +152,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -178,9 +166,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -193,9 +179,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -315,9 +299,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -334,9 +316,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -354,9 +334,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
 
 
@@ -371,9 +349,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
 
 
@@ -392,9 +368,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -407,9 +381,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -428,9 +400,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -443,9 +413,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -769,9 +737,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -784,9 +750,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -802,9 +766,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -817,9 +779,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -837,9 +797,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -852,9 +810,7 @@ namespace IlboScreens
         {
             try
             {
-                IControl retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -877,9 +833,7 @@ namespace IlboScreens
         {
             try
             {
-                string retVar = "";
-
-                return retVar;
+                return "";
             }
             catch (Exception ex)
             {
@@ -892,9 +846,7 @@ namespace IlboScreens
         {
             try
             {
-                string retVar = "";
-
-                return retVar;
+                return "";
             }
             catch (Exception ex)
             {
@@ -909,9 +861,7 @@ namespace IlboScreens
         {
             try
             {
-                string retVar = "";
-
-                return retVar;
+                return "";
             }
             catch (Exception ex)
             {
@@ -924,9 +874,7 @@ namespace IlboScreens
         {
             try
             {
-                string retVar = "";
-
-                return retVar;
+                return "";
             }
             catch (Exception ex)
             {
@@ -944,9 +892,7 @@ namespace IlboScreens
         {
             try
             {
-                string retVar = "";
-
-                return retVar;
+                return "";
             }
             catch (Exception ex)
             {
@@ -959,9 +905,7 @@ namespace IlboScreens
         {
             try
             {
-                string retVar = "";
-
-                return retVar;
+                return "";
             }
             catch (Exception ex)
             {
@@ -983,9 +927,7 @@ namespace IlboScreens
         {
             try
             {
-                long retVar = 1;
-
-                return retVar;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -998,9 +940,7 @@ namespace IlboScreens
         {
             try
             {
-                long retVar = 1;
-
-                return retVar;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1015,9 +955,7 @@ namespace IlboScreens
         {
             try
             {
-                long retVar = 1;
-
-                return retVar;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1030,9 +968,7 @@ namespace IlboScreens
         {
             try
             {
-                long retVar = 1;
-
-                return retVar;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1047,9 +983,7 @@ namespace IlboScreens
         {
             try
             {
-                long retVar = 1;
-
-                return retVar;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1062,9 +996,7 @@ namespace IlboScreens
         {
             try
             {
-                long retVar = 1;
-
-                return retVar;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1176,9 +1108,7 @@ namespace IlboScreens
         {
             try
             {
-                IGlobalVariable retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1191,9 +1121,7 @@ namespace IlboScreens
         {
             try
             {
-                IGlobalVariable retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1218,8 +1146,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1236,8 +1163,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1258,8 +1184,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1273,8 +1198,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1294,8 +1218,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1309,8 +1232,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1330,8 +1252,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1345,8 +1266,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1366,8 +1286,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1381,8 +1300,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1402,8 +1320,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1421,8 +1338,7 @@ namespace IlboScreens
             sTargetURL = "";
             try
             {
-                bool BREResult = true;
-                return BREResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1573,9 +1489,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1588,9 +1502,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1605,9 +1517,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1620,9 +1530,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1640,9 +1548,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex2)
             {
@@ -1655,9 +1561,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex2)
             {
@@ -1679,9 +1583,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1694,9 +1596,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1715,9 +1615,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1730,9 +1628,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1747,9 +1643,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1762,9 +1656,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1779,9 +1671,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex2)
             {
@@ -1794,9 +1684,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex2)
             {
@@ -1818,9 +1706,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1833,9 +1719,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1853,9 +1737,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1868,9 +1750,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1885,9 +1765,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1900,9 +1778,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1917,9 +1793,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex2)
             {
@@ -1932,9 +1806,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex2)
             {
@@ -1957,9 +1829,7 @@ namespace IlboScreens
         {
             try
             {
-                object retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1972,9 +1842,7 @@ namespace IlboScreens
         {
             try
             {
-                object retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1989,9 +1857,7 @@ namespace IlboScreens
         {
             try
             {
-                object retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2004,9 +1870,7 @@ namespace IlboScreens
         {
             try
             {
-                object retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2021,9 +1885,7 @@ namespace IlboScreens
         {
             try
             {
-                object retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex2)
             {
@@ -2036,9 +1898,7 @@ namespace IlboScreens
         {
             try
             {
-                object retVar = null;
-
-                return retVar;
+                return null;
             }
             catch (Exception ex2)
             {
@@ -2332,9 +2192,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2346,9 +2204,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
 
             }
             catch (Exception ex)
@@ -2366,9 +2222,7 @@ namespace IlboScreens
         {
             try
             {
-                bool BREResult = true;
-
-                return BREResult;
+                return true;
             }
             catch (Exception ex2)
             {
@@ -2425,22 +2279,19 @@ namespace IlboScreens
         /// </summary>
         public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
 
         public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
         #endregion
 
         #region EndPerformTask
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
 
         /// <summary>
@@ -2449,33 +2300,28 @@ namespace IlboScreens
         /// </summary>
         public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
         #endregion
 
         #region BeginPerformTask_After_Context
         public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool BREResult = true;
-
-            return BREResult;
+            return true;
         }
         #endregion
 
         #region BeginPerformTask_Before_ExecuteService
         public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
         #endregion
 
         #region EndPerformTask_After_ExecuteService
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
         #endregion
 
@@ -2485,24 +2331,21 @@ namespace IlboScreens
         /// </summary>
         public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
         #endregion
 
         #region EndPerformTask_After_Context
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
         #endregion
 
         #region BeginPerformTask_ErrHdlr
         public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
         #endregion
 
@@ -2510,8 +2353,7 @@ namespace IlboScreens
 
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
 
         #endregion
@@ -2523,9 +2365,7 @@ namespace IlboScreens
         /// </summary>
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
-            bool BREResult = true;
-
-            return BREResult;
+            return true;
         }
 
         #endregion
@@ -2534,8 +2374,7 @@ namespace IlboScreens
 
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
 
         #endregion
@@ -2544,8 +2383,7 @@ namespace IlboScreens
 
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
 
         #endregion
@@ -2554,8 +2392,7 @@ namespace IlboScreens
 
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool BREResult = true;
-            return BREResult;
+            return true;
         }
 
         #endregion

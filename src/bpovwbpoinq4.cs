@@ -231,15 +231,13 @@ namespace IlboScreens
 		}
 
         /// <summary>
-        /// Returns an empty URL by default. The string is declared outside the try so that it stays
-        /// in scope for the return.
+        /// Returns an empty URL by default.
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            string strURL = "";
             try
             {                
-                return strURL;
+                return "";
             }
             catch (Exception OEx)
             {

@@ -53,9 +53,7 @@ namespace IlboScreens
             {
                 // An empty string is returned rather than null. Callers can use the result without
                 // a null check.
-                string GetDataItemValue = "";
-
-                return GetDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -123,11 +121,7 @@ namespace IlboScreens
             try
             {
 
-                IGlobalVariable GetVariable;
-
-                // The assignment inside the return only gives null to the local before returning
-                // it. The local is not read anywhere else.
-                return GetVariable = null;
+                return null;
 
             }
             catch (Exception ex)
@@ -877,8 +871,7 @@ namespace IlboScreens
         {
             try
             {
-                string GetDataItemValue = "";
-                return GetDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -891,8 +884,7 @@ namespace IlboScreens
         {
             try
             {
-                string GetDataItemValue = "";
-                return GetDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -908,8 +900,7 @@ namespace IlboScreens
         {
             try
             {
-                string GetDataItemValue = "";
-                return GetDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -922,8 +913,7 @@ namespace IlboScreens
         {
             try
             {
-                string GetDataItemValue = "";
-                return GetDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -939,8 +929,7 @@ namespace IlboScreens
         {
             try
             {
-                string GetDataItemValue = "";
-                return GetDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -953,8 +942,7 @@ namespace IlboScreens
         {
             try
             {
-                string GetDataItemValue = "";
-                return GetDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1154,9 +1142,7 @@ namespace IlboScreens
             try
             {
 
-                IGlobalVariable GetVariable;
-
-                return GetVariable = null;
+                return null;
 
             }
             catch (Exception ex)
@@ -1171,9 +1157,7 @@ namespace IlboScreens
             try
             {
 
-                IGlobalVariable GetVariable;
-
-                return GetVariable = null;
+                return null;
 
             }
             catch (Exception ex)
