@@ -1965,7 +1965,7 @@ namespace IlboScreens
             try
             {
                 // Get Message Object from Session Manager
-                ISessionManager ISManager = ((ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]));
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 // If there is no current HttpContext, no session, or no "SessionManager" entry, a
                 // NullReferenceException is raised around here. A wrong type in that entry raises
                 // an InvalidCastException. The empty catch below swallows either one, so the error

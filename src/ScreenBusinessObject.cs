@@ -2703,7 +2703,7 @@ namespace IlboScreens
                 // The session manager is read from the ASP.NET session under the key
                 // "SessionManager", so this works only inside a request whose session holds that
                 // object.
-                ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMessageObject = ISManager.GetMessageObject();
                 // The error number, the message text and the method signature string are handed to
                 // the session's message object. The last two arguments are passed through as

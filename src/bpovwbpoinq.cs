@@ -1463,7 +1463,7 @@ namespace IlboScreens {
                 Imsg.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
                 
             }
-            catch (Exception e1) {
+            catch (Exception) {
 
             }
         }
